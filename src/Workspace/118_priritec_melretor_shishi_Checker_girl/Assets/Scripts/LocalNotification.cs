@@ -3,7 +3,6 @@
 using System.Diagnostics;
 using UnityEngine;
 
-using GameData;
 using GameDataHeader;
 
 /// <summary>
