@@ -90,8 +90,7 @@ public class LocalNotification : MonoBehaviour
 		{
 			using (var objActivity = cls_UnityPlayer.GetStatic<AndroidJavaObject>("currentActivity"))
 			{
-				var obj_jp_co_melretor_LocalNotification = new AndroidJavaClass("jp.co.melretor.localnotification.localNotification");
-				obj_jp_co_melretor_LocalNotification.CallStatic("almOn", objActivity, _title, _message, _delay);
+				new AndroidJavaClass("jp.co.melretor.localnotification.localNotification").CallStatic("almOn", objActivity, _title, _message, _delay);
 			}
 		}
 	}
@@ -108,8 +107,7 @@ public class LocalNotification : MonoBehaviour
 		{
 			using (var objActivity = cls_UnityPlayer.GetStatic<AndroidJavaObject>("currentActivity"))
 			{
-                var obj_jp_co_melretor_LocalNotification = new AndroidJavaClass("jp.co.melretor.localnotification.localNotification");
-                obj_jp_co_melretor_LocalNotification.CallStatic("almOff", objActivity);
+				new AndroidJavaClass("jp.co.melretor.localnotification.localNotification").CallStatic("almOff", objActivity);
 			}
 		}
 	}
